@@ -1,0 +1,6 @@
+/// <summary>
+/// The emotions that a pawn can show.
+/// </summary>
+public enum PawnEmotionType
+{
+}

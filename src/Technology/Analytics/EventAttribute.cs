@@ -1,0 +1,9 @@
+namespace Technology.Analytics
+{
+	/// <summary>
+	/// One attribute sent with an analytics event.
+	/// </summary>
+	public class EventAttribute
+	{
+	}
+}

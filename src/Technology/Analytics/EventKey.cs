@@ -1,0 +1,9 @@
+namespace Technology.Analytics
+{
+	/// <summary>
+	/// The key of an analytics event.
+	/// </summary>
+	public class EventKey
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Technology.Core.Facebook
+{
+	/// <summary>
+	/// The result of a Facebook user migration.
+	/// </summary>
+	public class FacebookMigrationResult
+	{
+	}
+}

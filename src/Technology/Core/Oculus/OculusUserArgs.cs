@@ -1,0 +1,11 @@
+using System;
+
+namespace Technology.Core.Oculus
+{
+	/// <summary>
+	/// Arguments of an Oculus user request.
+	/// </summary>
+	public class OculusUserArgs : EventArgs
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Technology.Core.OnlineServices
+{
+	/// <summary>
+	/// Base of the online service components.
+	/// </summary>
+	public interface IOSComponent
+	{
+	}
+}

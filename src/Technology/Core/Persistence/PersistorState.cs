@@ -1,0 +1,9 @@
+namespace Technology.Core.Persistence
+{
+	/// <summary>
+	/// The state of a persistence store.
+	/// </summary>
+	public enum PersistorState
+	{
+	}
+}
