@@ -34,7 +34,7 @@ public class SteamCallbackTests
         Assert.Equal(3, (int)ticketResponse.m_eAuthSessionResponse);
         Assert.Equal(76561197960287932UL, ticketResponse.m_OwnerSteamID.m_SteamID);
 
-        foreach (Type callback in new[] { typeof(UserStatsReceived_t), typeof(UserStatsStored_t), typeof(ValidateAuthTicketResponse_t) })
+        foreach (Type callback in new[] { typeof(UserStatsReceived_t), typeof(UserStatsStored_t), typeof(UserStatsUnloaded_t), typeof(ValidateAuthTicketResponse_t), typeof(VolumeHasChanged_t) })
         {
             Assert.Equal(callback.GetCustomAttribute<CallbackIdentityAttribute>().Identity, (int)callback.GetField("k_iCallback").GetValue(null));
         }
