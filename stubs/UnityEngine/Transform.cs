@@ -36,14 +36,10 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Takes the place of the transform that this one replaces.
+        /// Takes the place of the transform that this one replaces in the hierarchy.
         /// </summary>
         internal void TakeOver(Transform a_Old)
         {
-            this.localPosition = a_Old.localPosition;
-            this.localRotation = a_Old.localRotation;
-            this.localScale = a_Old.localScale;
-
             Transform oldParent = a_Old.Parent;
             a_Old.SetParent(null);
             this.SetParent(oldParent);
