@@ -41,6 +41,13 @@ public class PagesHandler : MonoBehaviour
 
         if(!this.m_IsTransitioning)
         {
+            if(this.m_PageList[a_PageId] == this.m_CurrentPage)
+            {
+                // Already shown: nothing to switch, and nothing stays queued.
+                this.m_TransitionToPage = -1;
+                return;
+            }
+
             this.m_IsTransitioning = true;
             // This request is served now, so nothing stays queued.
             this.m_TransitionToPage = -1;

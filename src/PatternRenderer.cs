@@ -26,7 +26,7 @@ public class PatternRenderer : GridLayoutGroup
         get { return m_ConstraintCount; }
         set
         {
-            m_ConstraintCount = value;
+            SetProperty(ref m_ConstraintCount, value);
         }
     }
 
@@ -65,10 +65,12 @@ public class PatternRenderer : GridLayoutGroup
                     // prevention is on.
                     var patternBelow = m_PatternIdList.Count > m_ConstraintCount - 1 ? m_PatternIdList[i - m_ConstraintCount] : -1;
 
-                    // Rerolls until the pick differs from the previous tile and the tile above.
-                    // With two sprites and two different neighbours, no pick passes. Tile 0 never
-                    // gets sprite 0 here, because m_CurrentPattern starts at 0.
-                    while (pick == m_CurrentPattern || pick == patternBelow)
+                    // Rerolls until the pick differs from the previous tile and the tile above,
+                    // unless no sprite is left to pass: one sprite, or two and two different
+                    // neighbours, keep the first pick. With more, tile 0 never gets sprite 0
+                    // here, because m_CurrentPattern starts at 0.
+                    int blockedCount = patternBelow == -1 || patternBelow == m_CurrentPattern ? 1 : 2;
+                    while (m_PatternTextureList.Count > blockedCount && (pick == m_CurrentPattern || pick == patternBelow))
                     {
                         pick = UnityEngine.Random.Range(0, m_PatternTextureList.Count);
                     }

@@ -71,4 +71,21 @@ public class PagesHandlerTests : SceneTest
         Assert.True(this.m_Pages[0].activeSelf);
         Assert.False(this.m_Pages[2].activeSelf);
     }
+
+    [Fact]
+    public void KeepsThePageShownWhenItIsAskedForAgainOrQueuedDuringItsOwnSwitch()
+    {
+        this.m_Handler.SwitchToPage(0);
+        this.m_Handler.SwitchToPage(0);
+        RunFrames(8);
+        Assert.True(this.m_Pages[0].activeSelf);
+        Assert.Equal(0, this.m_Handler.GetCurrentPageId());
+
+        this.m_Handler.SwitchToPage(1);
+        this.m_Handler.SwitchToPage(1);
+        RunFrames(16);
+        Assert.True(this.m_Pages[1].activeSelf);
+        Assert.False(this.m_Pages[0].activeSelf);
+        Assert.Equal(1, this.m_Handler.GetCurrentPageId());
+    }
 }

@@ -80,4 +80,16 @@ public class PatternRendererTests : SceneTest
         Assert.All(tiles, a_Tile => Assert.True(a_Tile.GetComponent<CanvasGroup>() == null || a_Tile.GetComponent<CanvasGroup>().alpha == 1.0f));
         Assert.Equal(8, System.Array.FindAll(tiles, a_Tile => a_Tile.GetComponent<CanvasGroup>() != null).Length);
     }
+
+    [Fact]
+    public void FinishesWhenNoSpriteCanDifferFromBothNeighbours()
+    {
+        this.m_Sprites.RemoveAt(2);
+        PatternRenderer single = new GameObject("Single").AddComponent<PatternRenderer>();
+        single.m_PatternTextureList = new List<Sprite> { new Sprite() };
+
+        Assert.True(System.Threading.Tasks.Task.Run(() => RunFrames(1)).Wait(System.TimeSpan.FromSeconds(10)));
+        Assert.Equal(20, this.m_Pattern.GetComponentsInChildren<Image>().Length);
+        Assert.Equal(10, single.GetComponentsInChildren<Image>().Length);
+    }
 }
