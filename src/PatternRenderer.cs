@@ -63,14 +63,14 @@ public class PatternRenderer : GridLayoutGroup
                     // Index i - columns is the tile above in the same column; with 4 columns, tile
                     // 6 checks tile 2. The id list holds every tile only while repetition
                     // prevention is on.
-                    var patternBelow = m_PatternIdList.Count > m_ConstraintCount - 1 ? m_PatternIdList[i - m_ConstraintCount] : -1;
+                    var patternAbove = m_PatternIdList.Count > m_ConstraintCount - 1 ? m_PatternIdList[i - m_ConstraintCount] : -1;
 
                     // Rerolls until the pick differs from the previous tile and the tile above,
                     // unless no sprite is left to pass: one sprite, or two and two different
                     // neighbours, keep the first pick. With more, tile 0 never gets sprite 0
                     // here, because m_CurrentPattern starts at 0.
-                    int blockedCount = patternBelow == -1 || patternBelow == m_CurrentPattern ? 1 : 2;
-                    while (m_PatternTextureList.Count > blockedCount && (pick == m_CurrentPattern || pick == patternBelow))
+                    int blockedCount = patternAbove == -1 || patternAbove == m_CurrentPattern ? 1 : 2;
+                    while (m_PatternTextureList.Count > blockedCount && (pick == m_CurrentPattern || pick == patternAbove))
                     {
                         pick = UnityEngine.Random.Range(0, m_PatternTextureList.Count);
                     }
