@@ -44,7 +44,7 @@ public class PatternRenderer : GridLayoutGroup
         // Tile i sits in row i / columns and column i % columns, so a 4 × 5 grid builds 20 tiles.
         for (int i = 0; i < m_ConstraintCount * m_RowCount; i++)
         {
-            GameObject obj = new GameObject(("Pattern" + i).ToString());
+            GameObject obj = new GameObject("Pattern" + i);
             Image img = obj.AddComponent<Image>();
             img.color = m_PatternColor;
 
