@@ -77,7 +77,7 @@ public class PS4GamePromptsController : MonoBehaviour
         PlayerPawn playerPawn = GameSingleton<GameManager>.Instance.PlayerPawn;
         // Each prompt hides as soon as its action is unavailable. It only appears once its
         // tutorial is done and the pawn is neither dead nor dying.
-        if (m_UsePrompt.gameObject.activeSelf && !SwitchNodeAttribute.canSwitch)
+        if (m_UsePrompt.activeSelf && !SwitchNodeAttribute.canSwitch)
         {
             m_UsePrompt.SetActive(false);
         }

@@ -34,11 +34,6 @@ namespace UnityEngine
             get { return this.activeSelf && (this.transform.Parent == null || this.transform.Parent.gameObject.activeInHierarchy); }
         }
 
-        public GameObject gameObject
-        {
-            get { return this; }
-        }
-
         public Transform transform { get; private set; }
 
         /// <summary>
